@@ -11,5 +11,9 @@ namespace RenveBex.Torque.Lighting
     /// </summary>
     public abstract class LightComponent : TorqueComponent, ILightObject, IDisposable
     {
+        /// <summary>
+        /// Releases what the light holds.
+        /// </summary>
+        public abstract void Dispose();
     }
 }

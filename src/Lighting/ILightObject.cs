@@ -1,0 +1,9 @@
+namespace RenveBex.Torque.Lighting
+{
+    /// <summary>
+    /// An object that lights a scene.
+    /// </summary>
+    public interface ILightObject
+    {
+    }
+}
